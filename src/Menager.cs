@@ -1713,8 +1713,11 @@ public class Menager : MonoBehaviour {
             if (czas_w_finale==0)
             {
                 Debug.Log(pytanko);
-                for (int i = pytanko - 1; i < 5; i++)
+                for (int i = 0; i < 5; i++)
                 {
+                    // Only the questions this finalist left unanswered get the dotted text and score 0.
+                    if ((janusz_czy_pjoter == 1 ? Odpowiedzi_w_tablicy_w_finale_Janusza[i] : Odpowiedzi_w_tablicy_w_finale_Pjotera[i]).text != "....................")
+                        continue;
                     odpowiedzi_w_fin[i] = "....................";
                     if (janusz_czy_pjoter == 1)
                     {
@@ -1865,8 +1868,11 @@ public class Menager : MonoBehaviour {
             if (czas_w_finale == 0)
             {
                 Debug.Log(pytanko);
-                for (int i = pytanko - 1; i < 5; i++)
+                for (int i = 0; i < 5; i++)
                 {
+                    // Only the questions this finalist left unanswered get the dotted text and score 0.
+                    if ((janusz_czy_pjoter == 1 ? Odpowiedzi_w_tablicy_w_finale_Janusza[i] : Odpowiedzi_w_tablicy_w_finale_Pjotera[i]).text != "....................")
+                        continue;
                     odpowiedzi_w_fin[i] = "....................";
                     if (janusz_czy_pjoter == 1)
                     {
