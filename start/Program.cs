@@ -31,15 +31,15 @@ public static class Program
         Engine.Load(args.Length > 0 ? int.Parse(args[0]) : 0);
         Stopwatch clock = Stopwatch.StartNew();
         double last = 0;
-        for (bool more = true; more && !Engine.QuitRequested;)
+        for (bool more = true; more;)
         {
             Thread.Sleep(15);
             double now = clock.Elapsed.TotalSeconds;
             Engine.Frame(now - last);
             last = now;
             screen.Show();
-            more = !lines.IsCompleted;
-            while (lines.TryTake(out string line))
+            more = !Engine.QuitRequested && !lines.IsCompleted;
+            while (more && lines.TryTake(out string line))
                 Run(line);
         }
     }
@@ -51,13 +51,15 @@ public static class Program
     static void Run(string line)
     {
         string[] words = line.Trim().Split(' ', 2);
+        if (words[0].Length == 0)
+            return;
         string argument = words.Length > 1 ? words[1] : "";
         InputField field = Engine.SceneObjects.Where(o => o.name == words[0]).Select(o => o.GetComponent<InputField>()).FirstOrDefault(f => f != null);
         MonoBehaviour behaviour = Behaviours().FirstOrDefault(b => b.GetType().GetMethod(words[0], Commands) != null);
         if (field != null)
             field.text = argument;
         else if (behaviour == null)
-            Console.WriteLine(words[0].Length == 0 ? "" : "Unknown command: " + words[0]);
+            Console.WriteLine("Unknown command: " + words[0]);
         else
         {
             MethodInfo method = behaviour.GetType().GetMethod(words[0], Commands);
