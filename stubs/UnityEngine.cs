@@ -31,7 +31,6 @@ namespace UnityEngine
 
     public struct Vector3
     {
-        public float x, y, z;
     }
 
     public class Transform : Component
@@ -64,7 +63,7 @@ namespace UnityEngine
         /// <summary>Adding a RectTransform replaces the object's Transform, as in Unity.</summary>
         public T AddComponent<T>() where T : Component, new()
         {
-            T component = new T { gameObject = this, name = name };
+            T component = new T { gameObject = this };
             if (component is Transform replacement && transform != null)
             {
                 components.Remove(transform);
