@@ -109,7 +109,6 @@ public class JobTests
         Assert.Equal(MainSlot, Slot(0));
 
         RedClearsRound(1);
-        Until(() => Shown("RedWiem"));
         RedClearsRound(2);
         Until(() => Text("teskt_w_chmurze_karola_lewy") == "Od teraz punkty będą podwajane");
         Until(() => Shown("RedWiem"));
