@@ -55,14 +55,13 @@ public static class Program
             return;
         string argument = words.Length > 1 ? words[1] : "";
         InputField field = Engine.SceneObjects.Where(o => o.name == words[0]).Select(o => o.GetComponent<InputField>()).FirstOrDefault(f => f != null);
-        MonoBehaviour behaviour = Behaviours().FirstOrDefault(b => b.GetType().GetMethod(words[0], Commands) != null);
+        var (behaviour, method) = Behaviours().Select(b => (b, b.GetType().GetMethod(words[0], Commands))).FirstOrDefault(c => c.Item2 != null);
         if (field != null)
             field.text = argument;
-        else if (behaviour == null)
+        else if (method == null)
             Console.WriteLine("Unknown command: " + words[0]);
         else
         {
-            MethodInfo method = behaviour.GetType().GetMethod(words[0], Commands);
             try
             {
                 method.Invoke(behaviour, method.GetParameters().Length == 0 ? null : new object[] { int.Parse(argument) });

@@ -72,8 +72,8 @@ public static class Scenes
         board.AddComponent<AudioSource>();
         Tested tested = board.AddComponent<Tested>();
         tested.Tablica = Shown("Tablica", false);
-        tested.odpowiedzi = Enumerable.Range(0, 6).Select(i => Label("odpowiedzi[" + i + "]", "")).ToArray();
-        tested.points = Enumerable.Range(0, 6).Select(i => Label("points[" + i + "]", "")).ToArray();
+        tested.odpowiedzi = Labels("odpowiedzi", 6, "");
+        tested.points = Labels("points", 6, "");
         tested.odp = new GameObject("odp").AddComponent<InputField>();
         tested.good = new AudioClip { name = "good" };
         tested.bad = new AudioClip { name = "bad" };
@@ -85,8 +85,11 @@ public static class Scenes
     {
         bool final = field.Contains("finale");
         string start = field.StartsWith("Odpowiedzi") ? (final ? FinalSlot : MainSlot) : field.StartsWith("Punkty") && !final ? "#" : "";
-        return Enumerable.Range(0, final ? 5 : 6).Select(i => Label(field + "[" + i + "]", start)).ToArray();
+        return Labels(field, final ? 5 : 6, start);
     }
+
+    static Text[] Labels(string field, int count, string text) =>
+        Enumerable.Range(0, count).Select(i => Label(field + "[" + i + "]", text)).ToArray();
 
     static GameObject Shown(string name, bool shown)
     {
