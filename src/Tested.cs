@@ -35,6 +35,9 @@ public class Tested : MonoBehaviour {
             // Integer Random.Range excludes its upper bound, so los is 0-9 and only 6-9 put the
             // answer on the board: four chances in ten.
             int los = Random.Range(0, 10);
+            // A draw for a board that is already full takes nothing: the answer stays in the field.
+            if (los > 5 ? numer == odpowiedzi.Length : numer2 == badAnswer.Length)
+                return;
             if (los > 5)
             {
                 odpowiedzi[numer].text = odp.text;
