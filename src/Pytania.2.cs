@@ -1548,9 +1548,7 @@ public partial class Pytania : MonoBehaviour {
                     odpowiedz_poprawna[i, 5, 1] = "Bałwsadfan";
                     break;
                 case 101:
-                    // This question text is identical to case 71, so two drawn numbers can show
-                    // the same wording with different answer sets.
-                    pytanie[i] = "Co jemy wprost z opakowania?";
+                    pytanie[i] = "Co mamy w łazience?";
                     odpowiedz_poprawna[i, 0, 0] = "Mydło";
                     odpowiedz_poprawna[i, 1, 0] = "Żel";
                     odpowiedz_poprawna[i, 2, 0] = "szczoteczka";

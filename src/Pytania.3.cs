@@ -208,13 +208,13 @@ public partial class Pytania : MonoBehaviour {
 				odpowiedz_poprawna_w_finale[i,1,1] = "Gruszki";
 				odpowiedz_poprawna_w_finale[i,2,1] = "Wiśnia";
 				odpowiedz_poprawna_w_finale[i,3,1] = "Czereśnia";
-				odpowiedz_poprawna_w_finale[i,4,1] = "Brzskwinia";
+				odpowiedz_poprawna_w_finale[i,4,1] = "Brzoskwinia";
 				odpowiedz_poprawna_w_finale[i,5,1] = "Piadsfsadfng Pong";
 				break;
 			case 12:
 				pytanie_Final[i] = "Co regulujemy?";
 				odpowiedz_poprawna_w_finale[i,0,0] = "Podatki";
-				odpowiedz_poprawna_w_finale[i,1,0] = "Płatnośni";
+				odpowiedz_poprawna_w_finale[i,1,0] = "Płatności";
 				odpowiedz_poprawna_w_finale[i,2,0] = "Należności";
 				odpowiedz_poprawna_w_finale[i,3,0] = "Ciśnienie";
 				odpowiedz_poprawna_w_finale[i,4,0] = "Cenę";
@@ -258,7 +258,7 @@ public partial class Pytania : MonoBehaviour {
 				odpowiedz_poprawna_w_finale[i,5,1] = "Okudasflary";
 				break;
 			case 15:
-				pytanie_Final[i] = "Wąsate zwierzę?";
+				pytanie_Final[i] = "Co jest w słowniku?";
 				odpowiedz_poprawna_w_finale[i,0,0] = "Wyrazy";
 				odpowiedz_poprawna_w_finale[i,1,0] = "Słowa";
 				odpowiedz_poprawna_w_finale[i,2,0] = "Definicje";
@@ -431,7 +431,7 @@ public partial class Pytania : MonoBehaviour {
 				odpowiedz_poprawna_w_finale[i,0,0] = "Sądowy";
 				odpowiedz_poprawna_w_finale[i,1,0] = "Twórczy";
 				odpowiedz_poprawna_w_finale[i,2,0] = "Legislacyjny"; 
-				odpowiedz_poprawna_w_finale[i,3,0] = "Skompilkowany"; 
+				odpowiedz_poprawna_w_finale[i,3,0] = "Skomplikowany"; 
 				odpowiedz_poprawna_w_finale[i,4,0] = "Irlasdfgndia"; 
 				odpowiedz_poprawna_w_finale[i,5,0] = "Zambsdfgia";
 				odpowiedz_poprawna_w_finale[i,0,1] = "Brazydfsglia";
@@ -493,7 +493,7 @@ public partial class Pytania : MonoBehaviour {
 				odpowiedz_poprawna_w_finale[i,1,0] = "Współrzędne";
 				odpowiedz_poprawna_w_finale[i,2,0] = "Podrzędne"; 
 				odpowiedz_poprawna_w_finale[i,3,0] = "Pojedyńcze"; 
-				odpowiedz_poprawna_w_finale[i,4,0] = "Długoe"; 
+				odpowiedz_poprawna_w_finale[i,4,0] = "Długie"; 
 				odpowiedz_poprawna_w_finale[i,5,0] = "Krótkie";
 				odpowiedz_poprawna_w_finale[i,0,1] = "Plastyasdfczny";
 				odpowiedz_poprawna_w_finale[i,1,1] = "Musdafzyczny";
@@ -735,7 +735,7 @@ public partial class Pytania : MonoBehaviour {
 				odpowiedz_poprawna_w_finale[i,1,0] = "Spadającej gwiazdy";
 				odpowiedz_poprawna_w_finale[i,2,0] = "Chmur"; 
 				odpowiedz_poprawna_w_finale[i,3,0] = "Samolotu"; 
-				odpowiedz_poprawna_w_finale[i,4,0] = "Samolotó"; 
+				odpowiedz_poprawna_w_finale[i,4,0] = "Samolotów"; 
 				odpowiedz_poprawna_w_finale[i,5,0] = "Jezzxcvxczioro";
 				odpowiedz_poprawna_w_finale[i,0,1] = "Svzxcvłońce";
 				odpowiedz_poprawna_w_finale[i,1,1] = "Pxzcviasek";
@@ -1045,7 +1045,7 @@ public partial class Pytania : MonoBehaviour {
 				odpowiedz_poprawna_w_finale[i,3,0] = "Cisdfsy"; 
 				odpowiedz_poprawna_w_finale[i,4,0] = "Mosdfgdrzewie"; 
 				odpowiedz_poprawna_w_finale[i,5,0] = "sdfgdsfCedr";
-				odpowiedz_poprawna_w_finale[i,0,1] = "Permufy";
+				odpowiedz_poprawna_w_finale[i,0,1] = "Perfumy";
 				odpowiedz_poprawna_w_finale[i,1,1] = "SosASDASDSAna";
 				// Rank 2 accepts the singular of the plural main form.
 				odpowiedz_poprawna_w_finale[i,2,1] = "Kwiat"; 
