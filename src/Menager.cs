@@ -894,6 +894,9 @@ public class Menager : MonoBehaviour {
 
             }
         }
+        // An empty field before the expiry is no answer, unless it is the bot's turn: it types none.
+        else if (!bociki || red_czy_blue_odpowiada != 2)
+            return;
         if (bociki && red_czy_blue_odpowiada == 2)
         {
             Debug.Log("botczas");
@@ -1439,15 +1442,15 @@ public class Menager : MonoBehaviour {
 
 
             // Picks the noun form from the awarded value. Exactly 1 gives "punkt". A last digit of
-            // 2 to 4, except 11 and 12, gives "punkty". Everything else gives "punktów". Examples:
-            // 23 gives "punkty", 25 gives "punktów".
+            // 2 to 4, except 12 to 14 and 112 to 114, gives "punkty". Everything else gives
+            // "punktów". Examples: 23 gives "punkty", 13 and 25 give "punktów".
             if (suma_punktow_w_jednej_rundzie * mnoz == 1)
             {
                 teskt_w_chmurze_karola_prawy.text = "Czerwoni zdobywają " + suma_punktow_w_jednej_rundzie*mnoz + " punkt";
             }
             else if (suma_punktow_w_jednej_rundzie * mnoz % 10 == 2 || suma_punktow_w_jednej_rundzie * mnoz % 10 == 3 || suma_punktow_w_jednej_rundzie * mnoz % 10 == 4 )
             {
-                if(suma_punktow_w_jednej_rundzie * mnoz!=11 && suma_punktow_w_jednej_rundzie * mnoz !=12)
+                if(suma_punktow_w_jednej_rundzie * mnoz % 100 / 10 != 1)
                 {
                     teskt_w_chmurze_karola_prawy.text = "Czerwoni zdobywają " + suma_punktow_w_jednej_rundzie * mnoz + " punkty";
                 }
@@ -1471,7 +1474,7 @@ public class Menager : MonoBehaviour {
             }
             else if (suma_punktow_w_jednej_rundzie * mnoz % 10 == 2 || suma_punktow_w_jednej_rundzie * mnoz % 10 == 3 || suma_punktow_w_jednej_rundzie * mnoz % 10 == 4)
             {
-                if (suma_punktow_w_jednej_rundzie * mnoz != 11 && suma_punktow_w_jednej_rundzie * mnoz != 12)
+                if (suma_punktow_w_jednej_rundzie * mnoz % 100 / 10 != 1)
                 {
                     teskt_w_chmurze_karola_prawy.text = "Niebiescy zdobywają " + suma_punktow_w_jednej_rundzie * mnoz + " punkty";
                 }
@@ -1751,7 +1754,7 @@ public class Menager : MonoBehaviour {
             }
             else if (janusz_czy_pjoter == 2)
             {
-                w_chmurze_karol_red_final.text = "Mariusz wracaj na miejsce";
+                w_chmurze_karola_blue_final.text = "Mariusz wracaj na miejsce";
                 JanuszBlue.SetActive(true);
                 JanuszFinalBlue.SetActive(false);
                 yield return new WaitForSeconds(2);
@@ -2131,7 +2134,7 @@ public class Menager : MonoBehaviour {
             teskt_w_chmurze_karola_prawy.text = "O nieeeeeeeee";
             yield return new WaitForSeconds(2);
             teskt_w_chmurze_karola_prawy.text = "Czerwoni przegrali";
-            audioS.clip = brawo;
+            audioS.clip = buuu;
             audioS.Play();
             yield return new WaitForSeconds(2);
             Red_wygrana.SetActive(true);
@@ -2153,7 +2156,7 @@ public class Menager : MonoBehaviour {
             teskt_w_chmurze_karola_lewy.text = "O nieeeeeeeee";
             yield return new WaitForSeconds(2);
             teskt_w_chmurze_karola_lewy.text = "Niebiescy przegrali";
-            audioS.clip = brawo;
+            audioS.clip = buuu;
             audioS.Play();
             yield return new WaitForSeconds(2);
             Blue_Wygrana.SetActive(true);

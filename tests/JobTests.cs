@@ -88,6 +88,8 @@ public class JobTests
         Until(() => Shown("RedWiem"));
         Game.Red_czy_blue(1);
         double buzzed = Engine.Time;
+        // An empty confirm is no answer: the clock runs on.
+        Say("");
         Until(() => Text("Big_red_X") == "X", 16);
 
         Assert.InRange(Engine.Time - buzzed, 14.99, 15.1);
@@ -258,5 +260,14 @@ public class JobTests
         if (written)
             Assert.InRange(int.Parse(Text("points[0]")), 0, 39);
         Assert.Equal("", Object("odp").GetComponent<InputField>().text);
+
+        // Once the drawn board is full, an answer stays in the field.
+        for (int i = 0; i < 100; i++)
+        {
+            Object("odp").GetComponent<InputField>().text = "Pies";
+            tested.WriteInArray();
+        }
+        Assert.All(Enumerable.Range(1, 5), i => Assert.True(Text("odpowiedzi[" + i + "]") == "Pies" && Shown("badAnswer[" + i + "]")));
+        Assert.Equal("Pies", Object("odp").GetComponent<InputField>().text);
     }
 }

@@ -6,7 +6,7 @@ using static Play;
 public class RuleTests
 {
     [Fact]
-    public void An_answer_passes_with_one_wrong_letter_in_any_case_or_as_its_second_spelling_but_not_shorter()
+    public void An_answer_passes_with_one_wrong_letter_in_any_case_or_as_its_second_spelling_but_not_shorter_and_empty_is_none()
     {
         NewGame(true);
         int round = 0;
@@ -17,6 +17,8 @@ public class RuleTests
         Say(answer.Substring(0, shortest - 1));
         Assert.Equal("X", Text("Zle_odpowiedzi_w_duzej_tablicy[0]"));
         Assert.Equal(MainSlot, Slot(1));
+        Say("");
+        Assert.Equal("", Text("Zle_odpowiedzi_w_duzej_tablicy[1]"));
 
         Say((char.ToUpper(answer[0]) == 'Q' ? "w" : "q") + answer.Substring(1).ToLower());
         Assert.Equal(answer, Slot(1));
