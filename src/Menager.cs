@@ -265,19 +265,19 @@ public class Menager : MonoBehaviour {
         RequestInterstitial3();
 
         //Przypisanie skryptow
-        pytania = Pytania.gameObject.GetComponent<Pytania>();
+        pytania = Pytania.GetComponent<Pytania>();
 
         //Muzyka w tle
         audioS = gameObject.GetComponent<AudioSource>();
-        muzyka_image = Muzyka_w_tle.gameObject.GetComponent<Image>();
-        audioSTlo = Muzyka_w_tle.gameObject.GetComponent<AudioSource>();
+        muzyka_image = Muzyka_w_tle.GetComponent<Image>();
+        audioSTlo = Muzyka_w_tle.GetComponent<AudioSource>();
 
         // The scene needs an object tagged "Manager" carrying MenagerWMenu.
         MenuManager = GameObject.FindGameObjectWithTag("Manager");
 
-        reklama_gry = reklama_Gry_Game_Object.gameObject.GetComponent<RectTransform>();
+        reklama_gry = reklama_Gry_Game_Object.GetComponent<RectTransform>();
 
-        mInM = MenuManager.gameObject.GetComponent<MenagerWMenu>();
+        mInM = MenuManager.GetComponent<MenagerWMenu>();
        
 
         //Bocek w lewym boxie czy prawym
@@ -398,29 +398,29 @@ public class Menager : MonoBehaviour {
     {
             if(!final)
             {
-            if (JanuszBlue_przy_grzybie.gameObject.activeSelf)
+            if (JanuszBlue_przy_grzybie.activeSelf)
                 JanuszBlue.SetActive(false);
             else if (!JanuszBlue.activeSelf)
                 JanuszBlue.SetActive(true);
 
-            if (JanuszRed_przy_grzybie.gameObject.activeSelf)
+            if (JanuszRed_przy_grzybie.activeSelf)
                 JanuszRed.SetActive(false);
             else if (!JanuszRed.activeSelf)
                 JanuszRed.SetActive(true);
 
-            if (PjoterBlue_przy_grzybie.gameObject.activeSelf)
+            if (PjoterBlue_przy_grzybie.activeSelf)
                 PjoterBlue.SetActive(false);
             else if (!PjoterBlue.activeSelf)
                 PjoterBlue.SetActive(true);
 
-            if (PjoterRed_przy_grzybie.gameObject.activeSelf)
+            if (PjoterRed_przy_grzybie.activeSelf)
                 PjoterRed.SetActive(false);
             else if (!PjoterRed.activeSelf)
                 PjoterRed.SetActive(true);
 
-            if (Karol_przy_grzybie.gameObject.activeSelf)
+            if (Karol_przy_grzybie.activeSelf)
                 Karol.SetActive(false);
-            else if (!Karol.gameObject.activeSelf)
+            else if (!Karol.activeSelf)
                 Karol.SetActive(true);
 
             if (GraczePrzyGrzybie.activeSelf)
@@ -2446,8 +2446,7 @@ public class Menager : MonoBehaviour {
     private void RequestInterstitial()
     {
         string adUnitId = "YOUR_INTERSTITIAL_AD_UNIT_ID_1";
-        string adUnogIds = adUnitId;
-        interstitial = new InterstitialAd(adUnogIds);
+        interstitial = new InterstitialAd(adUnitId);
         AdRequest request = new AdRequest.Builder().Build();
 
         interstitial.OnAdClosed += Interstitial_OnAdClosed;
@@ -2471,8 +2470,7 @@ public class Menager : MonoBehaviour {
     private void RequestInterstitial2()
     {
         string adUnitId2 = "YOUR_INTERSTITIAL_AD_UNIT_ID_2";
-        string adUnogIds2 = adUnitId2;
-        interstitial2 = new InterstitialAd(adUnogIds2);
+        interstitial2 = new InterstitialAd(adUnitId2);
         AdRequest request2 = new AdRequest.Builder().Build();
 
         interstitial2.OnAdClosed += Interstitial_OnAdClosed2;
@@ -2496,8 +2494,7 @@ public class Menager : MonoBehaviour {
     private void RequestInterstitial3()
     {
         string adUnitId3 = "YOUR_INTERSTITIAL_AD_UNIT_ID_3";
-        string adUnogIds3 = adUnitId3;
-        interstitial3 = new InterstitialAd(adUnogIds3);
+        interstitial3 = new InterstitialAd(adUnitId3);
         AdRequest request3 = new AdRequest.Builder().Build();
 
         interstitial3.OnAdClosed += Interstitial_OnAdClosed3;

@@ -50,7 +50,6 @@ namespace UnityEngine
         public string tag = "Untagged";
         public bool activeSelf { get; private set; } = true;
         public Transform transform { get; private set; }
-        public GameObject gameObject => this;
 
         /// <summary>A new object belongs to the scene that is being built or played.</summary>
         public GameObject(string name)
