@@ -58,8 +58,8 @@ public class Menager : MonoBehaviour {
     /// 1 while red answers, 2 while blue answers.
     /// </summary>
     private int red_czy_blue_odpowiada;
-    private int ile_dorze_red;
-    private int ile_dorze_blue;
+    private int ile_dobrze_red;
+    private int ile_dobrze_blue;
     private int suma_punktow_w_jednej_rundzie;
     private int suma_punktow_w_grze_red;
     private int suma_punktow_w_grze_blue;
@@ -80,7 +80,7 @@ public class Menager : MonoBehaviour {
     /// <summary>
     /// 0 before the first question pick of a final turn, 9 after it.
     /// </summary>
-    private int final_s;
+    private int wybrano_pytanie_w_finale;
     #endregion
 
     #region Bool'e
@@ -162,7 +162,7 @@ public class Menager : MonoBehaviour {
     private Image muzyka_image;
     private AudioSource audioSTlo;
 
-    private MenagerWMenu mInM;
+    private MenagerWMenu menagerWMenu;
     #endregion
 
     #region Tablice i GameObjecty
@@ -277,15 +277,15 @@ public class Menager : MonoBehaviour {
 
         reklama_gry = reklama_Gry_Game_Object.GetComponent<RectTransform>();
 
-        mInM = MenuManager.GetComponent<MenagerWMenu>();
+        menagerWMenu = MenuManager.GetComponent<MenagerWMenu>();
        
 
         //Bocek w lewym boxie czy prawym
-        if (!mInM.dwoje)
+        if (!menagerWMenu.dwoje)
         {
             bociki = true;
         }
-        else if (mInM.dwoje)
+        else if (menagerWMenu.dwoje)
         {
             bociki = false;
         }
@@ -325,8 +325,8 @@ public class Menager : MonoBehaviour {
         mnoz = 1;
         szanse_blue = 0;
         pytanko = 0;
-        ile_dorze_blue = 0;
-        ile_dorze_red = 0;
+        ile_dobrze_blue = 0;
+        ile_dobrze_red = 0;
         punkty_w_finale = 0;
         suma_punktow_w_grze_blue = 0;
         suma_punktow_w_grze_red = 0;
@@ -856,8 +856,6 @@ public class Menager : MonoBehaviour {
     }
     public void Zatwierdzona_odpowiedz()
     {
-        bool found_anserw = false;
-
         if (bociki)
         {
 
@@ -935,7 +933,6 @@ public class Menager : MonoBehaviour {
                     if (Check_answer_margines(odpowiedz_gracza.ToUpper(), poprawna_to_string) && Odpowiedzi_w_duzej_tablicy[i].text.ToUpper() != juz_byly[i])
                     {
                         Debug.Log("to3");
-                        found_anserw = true;
 
                         StartCoroutine("Czasomierz_w_pytaniu");
                         juz_byly[i] = pytania.odpowiedz_poprawna[numer_rundy - 1, i, 0].ToUpper();
@@ -966,7 +963,7 @@ public class Menager : MonoBehaviour {
                             {
                                 
                                 Debug.Log("ASdD");
-                                ile_dorze_red = ile_dorze_red + 1;
+                                ile_dobrze_red = ile_dobrze_red + 1;
                                 czerwoni_odp = true;
                                 // Slot 0 cannot be beaten, so red takes control at once without a
                                 // blue face-off answer.
@@ -1009,7 +1006,7 @@ public class Menager : MonoBehaviour {
                             }
                             else if (przekazana == true)
                             {
-                                ile_dorze_red = ile_dorze_red + 1;
+                                ile_dobrze_red = ile_dobrze_red + 1;
                                 Debug.Log("ASD");
                                 pietro_odpowiedzi_red = i;
                                 if (pietro_odpowiedzi_red < pietro_odpowiedzi_blue)
@@ -1017,9 +1014,9 @@ public class Menager : MonoBehaviour {
                                     StartCoroutine(Przekazanie_pierwszej_odpowiedzi(true, 1));
                                     // This face-off answer also ends the round if it fills the
                                     // sixth slot, or if it is red's single steal answer.
-                                    if (ile_dorze_red + ile_dorze_blue == 6 || jedna_odpowiedz_red == true)
+                                    if (ile_dobrze_red + ile_dobrze_blue == 6 || jedna_odpowiedz_red == true)
                                     {
-                                        if (ile_dorze_red + ile_dorze_blue == 6)
+                                        if (ile_dobrze_red + ile_dobrze_blue == 6)
                                             wszystkie_w_finale = true;
 
                                         StopCoroutine("Czasomierz_w_pytaniu");
@@ -1039,10 +1036,10 @@ public class Menager : MonoBehaviour {
                                 // Here wszystkie_w_finale only means "all six found", which makes
                                 // Wygrana_rundy skip revealing missed answers.
                                 Debug.Log("AasdSD");
-                                ile_dorze_red = ile_dorze_red + 1;
-                                if (ile_dorze_red + ile_dorze_blue == 6 || jedna_odpowiedz_red == true)
+                                ile_dobrze_red = ile_dobrze_red + 1;
+                                if (ile_dobrze_red + ile_dobrze_blue == 6 || jedna_odpowiedz_red == true)
                                 {
-                                    if (ile_dorze_red + ile_dorze_blue == 6)
+                                    if (ile_dobrze_red + ile_dobrze_blue == 6)
                                         wszystkie_w_finale = true;
 
                                     StopCoroutine("Czasomierz_w_pytaniu");
@@ -1059,7 +1056,7 @@ public class Menager : MonoBehaviour {
                             if(pierwsza_odpowiedz_red)
                             {
                                 Debug.Log("ASdfD");
-                                ile_dorze_blue = ile_dorze_blue + 1;
+                                ile_dobrze_blue = ile_dobrze_blue + 1;
                                 niebiescy_odp = true;
                                 if (i == 0)
                                 {
@@ -1093,13 +1090,13 @@ public class Menager : MonoBehaviour {
                             }
                             else if (przekazana ==true)
                             {
-                                ile_dorze_blue = ile_dorze_blue + 1;
+                                ile_dobrze_blue = ile_dobrze_blue + 1;
                                 Debug.Log("ASD");
                                 pietro_odpowiedzi_blue = i;
                                 if (pietro_odpowiedzi_blue < pietro_odpowiedzi_red)
                                 {
                                     StartCoroutine(Przekazanie_pierwszej_odpowiedzi(true, 2));
-                                    if (ile_dorze_red + ile_dorze_blue == 6 || jedna_odpowiedz_blue == true)
+                                    if (ile_dobrze_red + ile_dobrze_blue == 6 || jedna_odpowiedz_blue == true)
                                     {
                                         StopCoroutine("Czasomierz_w_pytaniu");
                                         StartCoroutine("Wygrana_rundy", 2);
@@ -1114,20 +1111,20 @@ public class Menager : MonoBehaviour {
                             {
                                 // Blue's normal-play counterpart of the red case above.
                                 Debug.Log("ASDsd");
-                                ile_dorze_blue = ile_dorze_blue + 1;
-                                if (ile_dorze_blue + ile_dorze_red == 6 || jedna_odpowiedz_blue == true)
+                                ile_dobrze_blue = ile_dobrze_blue + 1;
+                                if (ile_dobrze_blue + ile_dobrze_red == 6 || jedna_odpowiedz_blue == true)
                                 {
                                     StartCoroutine("Wygrana_rundy", 2);
                                     Debug.Log("WIN");
                                     StopCoroutine("Czasomierz_w_pytaniu");
-                                    if (ile_dorze_red + ile_dorze_blue == 6)
+                                    if (ile_dobrze_red + ile_dobrze_blue == 6)
                                     {
                                         wszystkie_w_finale = true;
                                         next_round = true;
                                         StopCoroutine("BotOdpowiada");
                                     }
                                 }
-                                else if (ile_dorze_blue + ile_dorze_red != 6)
+                                else if (ile_dobrze_blue + ile_dobrze_red != 6)
                                 {
                                     // Blue keeps the board, so in bot mode the next bot answer is
                                     // scheduled.
@@ -1559,9 +1556,9 @@ public class Menager : MonoBehaviour {
     /// </summary>
     IEnumerator Final_round(int red_czy_blue_w_finale, int janusz_czy_pjoter)
     {
-        // final_s = 0 marks the first question pick of the turn. pytanko starts at -1 so that this
-        // pick lands on question 0.
-        final_s = 0;
+        // wybrano_pytanie_w_finale = 0 marks the first question pick of the turn. pytanko starts at
+        // -1 so that this pick lands on question 0.
+        wybrano_pytanie_w_finale = 0;
         czas_w_finale = 60;
         pytanko = -1;
 
@@ -1628,7 +1625,7 @@ public class Menager : MonoBehaviour {
                     // and 2 answered and 1 passed, the loop comes back to 1. The skip loop cannot
                     // run with all five filled, because the outer loop exits once
                     // wszystkie_w_finale is set.
-                    if (final_s != 0)
+                    if (wybrano_pytanie_w_finale != 0)
                     {
                         
                         // The final boards must start with exactly this dotted text. The skip test
@@ -1636,7 +1633,7 @@ public class Menager : MonoBehaviour {
                         // it.
                         while (Odpowiedzi_w_tablicy_w_finale_Janusza[pytanko].text != "....................")
                         {
-                            final_s = 9;
+                            wybrano_pytanie_w_finale = 9;
                             pytanko = pytanko + 1;
                             if (pytanko == 5)
                                 pytanko = 0;
@@ -1645,7 +1642,7 @@ public class Menager : MonoBehaviour {
                     }
                     else
                     {
-                        final_s = 9;
+                        wybrano_pytanie_w_finale = 9;
                         if (pytanko == 5)
                             pytanko = 0;
                         else
@@ -1678,11 +1675,11 @@ public class Menager : MonoBehaviour {
                     if (pytanko == 5)
                         pytanko = 0;
 
-                    if (final_s != 0)
+                    if (wybrano_pytanie_w_finale != 0)
                     {
                         while (Odpowiedzi_w_tablicy_w_finale_Pjotera[pytanko].text != "....................")
                         {
-                            final_s = 9;
+                            wybrano_pytanie_w_finale = 9;
                             pytanko = pytanko + 1;
                             if (pytanko == 5)
                                 pytanko = 0;
@@ -1691,7 +1688,7 @@ public class Menager : MonoBehaviour {
                     else
                     {
                         Debug.Log("Jest");
-                        final_s = 9;
+                        wybrano_pytanie_w_finale = 9;
                         if (pytanko == 5)
                             pytanko = 0;
                         else
@@ -1792,11 +1789,11 @@ public class Menager : MonoBehaviour {
 
 
 
-                    if (final_s != 0)
+                    if (wybrano_pytanie_w_finale != 0)
                     {
                         while (Odpowiedzi_w_tablicy_w_finale_Janusza[pytanko].text != "....................")
                         {
-                            final_s = 9;
+                            wybrano_pytanie_w_finale = 9;
                             pytanko = pytanko + 1;
                             if (pytanko == 5)
                                 pytanko = 0;
@@ -1804,7 +1801,7 @@ public class Menager : MonoBehaviour {
                     }
                     else
                     {
-                        final_s = 9;
+                        wybrano_pytanie_w_finale = 9;
                         if (pytanko == 5)
                             pytanko = 0;
                         else
@@ -1836,11 +1833,11 @@ public class Menager : MonoBehaviour {
                     if (pytanko == 5)
                         pytanko = 0;
 
-                    if (final_s != 0)
+                    if (wybrano_pytanie_w_finale != 0)
                     {
                         while (Odpowiedzi_w_tablicy_w_finale_Pjotera[pytanko].text != "....................")
                         {
-                            final_s = 9;
+                            wybrano_pytanie_w_finale = 9;
                             pytanko = pytanko + 1;
                             if (pytanko == 5)
                                 pytanko = 0;
@@ -1848,7 +1845,7 @@ public class Menager : MonoBehaviour {
                     }
                     else
                     {
-                        final_s = 9;
+                        wybrano_pytanie_w_finale = 9;
                         if (pytanko == 5)
                             pytanko = 0;
                         else
@@ -1965,7 +1962,7 @@ public class Menager : MonoBehaviour {
         for (int i = 0; i < 5; i++)
         {
             yield return new WaitForSeconds(2);
-             bool found_anserw = false;
+             bool found_answer = false;
             bool next_zero = false;
             int jakaOdp = 0;
 
@@ -1987,13 +1984,13 @@ public class Menager : MonoBehaviour {
                             {
                                
                                 jakaOdp = a;
-                                found_anserw = true;
+                                found_answer = true;
                             }
                         }
                         else
                         {
                             jakaOdp = a;
-                            found_anserw = true;
+                            found_answer = true;
                         }
                        
                     }
@@ -2001,7 +1998,7 @@ public class Menager : MonoBehaviour {
             }
 
             
-            if (found_anserw)
+            if (found_answer)
             {
                 if(!januszek_w_finale)
                 {
@@ -2178,8 +2175,8 @@ public class Menager : MonoBehaviour {
         Debug.Log("a");
         numer_rundy = numer_rundy + 1;
         suma_punktow_w_jednej_rundzie = 0;
-        ile_dorze_blue = 0;
-        ile_dorze_red = 0;
+        ile_dobrze_blue = 0;
+        ile_dobrze_red = 0;
         szanse_blue = 0;
         szanse_red = 0;
         pierwsza_odpowiedz_blue = true;
